@@ -1,4 +1,4 @@
-namespace SysaDex
+namespace FenveRen
 {
     #region Contexts
     

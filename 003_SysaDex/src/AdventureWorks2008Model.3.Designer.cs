@@ -8,7 +8,7 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-namespace SysaDex
+namespace FenveRen
 {
 	[Serializable, EdmEntityType(NamespaceName="AdventureWorks2008Model", Name="UnitMeasure"), DataContract(IsReference=true)]
 	public class UnitMeasure : EntityObject

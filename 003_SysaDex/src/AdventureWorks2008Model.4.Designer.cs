@@ -1,4 +1,4 @@
-namespace SysaDex
+namespace FenveRen
 {
     #region Entities
     
@@ -230,6 +230,7 @@ namespace SysaDex
         #endregion
     }
     
+#if false // repeat: Store is kept in 002_FenveRen/src/Store.Designer.cs
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
@@ -479,6 +480,7 @@ namespace SysaDex
         }
         #endregion
     }
+#endif
 
     #endregion
 

@@ -1,4 +1,4 @@
-namespace SysaDex
+namespace FenveRen
 {
     using System;
     using System.ComponentModel;
@@ -249,6 +249,7 @@ namespace SysaDex
         }
     }
     
+#if false // repeat: JobCandidate is kept in 002_FenveRen/src/JobCandidate.cs
     [EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="JobCandidate")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
@@ -355,4 +356,5 @@ namespace SysaDex
             return jobCandidate;
         }
     }
+#endif
 }

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 
 #pragma warning disable 1591
 
-namespace SysaDex
+namespace FenveRen
 {
     #region Entities
     

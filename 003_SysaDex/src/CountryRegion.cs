@@ -3,7 +3,7 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-namespace SysaDex
+namespace FenveRen
 {
     #region Entities
     

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace SysaDex
+namespace FenveRen
 {
     #region Entities
     /// <summary>
@@ -134,15 +134,15 @@ namespace SysaDex
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public SysaDex.Culture Culture
+        public FenveRen.Culture Culture
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.Culture>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_Culture_CultureID", "Culture").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.Culture>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_Culture_CultureID", "Culture").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.Culture>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_Culture_CultureID", "Culture").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.Culture>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_Culture_CultureID", "Culture").Value = value;
             }
         }
         /// <summary>
@@ -151,17 +151,17 @@ namespace SysaDex
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SysaDex.Culture> CultureReference
+        public global::System.Data.Objects.DataClasses.EntityReference<FenveRen.Culture> CultureReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.Culture>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_Culture_CultureID", "Culture");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.Culture>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_Culture_CultureID", "Culture");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SysaDex.Culture>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_Culture_CultureID", "Culture", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FenveRen.Culture>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_Culture_CultureID", "Culture", value);
                 }
             }
         }
@@ -175,16 +175,16 @@ namespace SysaDex
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public SysaDex.ProductDescription ProductDescription
+        public FenveRen.ProductDescription ProductDescription
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductDescription>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductDescription" +
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductDescription>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductDescription" +
                         "_ProductDescriptionID", "ProductDescription").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductDescription>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductDescription" +
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductDescription>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductDescription" +
                         "_ProductDescriptionID", "ProductDescription").Value = value;
             }
         }
@@ -194,18 +194,18 @@ namespace SysaDex
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SysaDex.ProductDescription> ProductDescriptionReference
+        public global::System.Data.Objects.DataClasses.EntityReference<FenveRen.ProductDescription> ProductDescriptionReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductDescription>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductDescription" +
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductDescription>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductDescription" +
                         "_ProductDescriptionID", "ProductDescription");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SysaDex.ProductDescription>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductDescription" +
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FenveRen.ProductDescription>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductDescription" +
                             "_ProductDescriptionID", "ProductDescription", value);
                 }
             }
@@ -220,16 +220,16 @@ namespace SysaDex
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public SysaDex.ProductModel ProductModel
+        public FenveRen.ProductModel ProductModel
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductModel>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductModel" +
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductModel>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductModel" +
                         "_ProductModelID", "ProductModel").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductModel>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductModel" +
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductModel>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductModel" +
                         "_ProductModelID", "ProductModel").Value = value;
             }
         }
@@ -239,18 +239,18 @@ namespace SysaDex
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SysaDex.ProductModel> ProductModelReference
+        public global::System.Data.Objects.DataClasses.EntityReference<FenveRen.ProductModel> ProductModelReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductModel>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductModel" +
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductModel>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductModel" +
                         "_ProductModelID", "ProductModel");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SysaDex.ProductModel>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductModel" +
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FenveRen.ProductModel>("AdventureWorks2008Model.FK_ProductModelProductDescriptionCulture_ProductModel" +
                             "_ProductModelID", "ProductModel", value);
                 }
             }
@@ -390,15 +390,15 @@ namespace SysaDex
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public SysaDex.Product Product
+        public FenveRen.Product Product
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.Product>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "Product").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.Product>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "Product").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.Product>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "Product").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.Product>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "Product").Value = value;
             }
         }
         /// <summary>
@@ -407,17 +407,17 @@ namespace SysaDex
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SysaDex.Product> ProductReference
+        public global::System.Data.Objects.DataClasses.EntityReference<FenveRen.Product> ProductReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.Product>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "Product");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.Product>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "Product");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SysaDex.Product>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "Product", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FenveRen.Product>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "Product", value);
                 }
             }
         }
@@ -430,15 +430,15 @@ namespace SysaDex
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public SysaDex.ProductPhoto ProductPhoto
+        public FenveRen.ProductPhoto ProductPhoto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_ProductPhoto_ProductPhotoID", "ProductPhoto").Value;
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_ProductPhoto_ProductPhotoID", "ProductPhoto").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_ProductPhoto_ProductPhotoID", "ProductPhoto").Value = value;
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_ProductPhoto_ProductPhotoID", "ProductPhoto").Value = value;
             }
         }
         /// <summary>
@@ -447,17 +447,17 @@ namespace SysaDex
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Entity.Design.EntityClassGenerator", "4.0.0.0")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SysaDex.ProductPhoto> ProductPhotoReference
+        public global::System.Data.Objects.DataClasses.EntityReference<FenveRen.ProductPhoto> ProductPhotoReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_ProductPhoto_ProductPhotoID", "ProductPhoto");
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_ProductPhoto_ProductPhotoID", "ProductPhoto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SysaDex.ProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_ProductPhoto_ProductPhotoID", "ProductPhoto", value);
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FenveRen.ProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_ProductPhoto_ProductPhotoID", "ProductPhoto", value);
                 }
             }
         }

@@ -7,9 +7,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 [assembly: EdmSchemaAttribute()]
-namespace SysaDex
+namespace FenveRen
 {
     #region Entities
+#if false // repeat: ProductVendor is kept in 002_FenveRen/src/DataModel.Designer.cs
     
     /// <summary>
     /// No Metadata Documentation available.
@@ -364,6 +365,7 @@ namespace SysaDex
 
         #endregion
     }
+#endif
 
     #endregion
     

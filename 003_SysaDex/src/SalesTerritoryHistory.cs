@@ -1,4 +1,4 @@
-namespace SysaDex {
+namespace FenveRen {
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;

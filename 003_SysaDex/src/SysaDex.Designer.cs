@@ -1,4 +1,4 @@
-namespace SysaDex
+namespace FenveRen
 {
     /// <summary>
     /// No Metadoc comments were found for this entity.  Please add Metadoc comments to the schema and rerun the EDM Generator.

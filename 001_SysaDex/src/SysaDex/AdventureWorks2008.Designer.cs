@@ -5,7 +5,7 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-namespace SysaDex
+namespace FenveRen
 {
     [DataContractAttribute(IsReference=true)]
     [EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="BusinessEntityAddress")]

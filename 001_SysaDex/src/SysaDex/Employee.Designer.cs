@@ -13,7 +13,7 @@ using System.Data.Objects.SqlClient;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-namespace SysaDex
+namespace FenveRen
 {
 	#region Entities
 

@@ -1,4 +1,4 @@
-namespace SysaDex
+namespace FenveRen
 {
     using System;
     using System.ComponentModel;
@@ -482,17 +482,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_BillOfMaterials_Product_ComponentID", "BillOfMaterials")]
-        public EntityCollection<SysaDex.BillOfMaterial> BillOfMaterials
+        public EntityCollection<FenveRen.BillOfMaterial> BillOfMaterials
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.BillOfMaterial>("AdventureWorks2008Model.FK_BillOfMaterials_Product_ComponentID", "BillOfMaterials");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.BillOfMaterial>("AdventureWorks2008Model.FK_BillOfMaterials_Product_ComponentID", "BillOfMaterials");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.BillOfMaterial>("AdventureWorks2008Model.FK_BillOfMaterials_Product_ComponentID", "BillOfMaterials", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.BillOfMaterial>("AdventureWorks2008Model.FK_BillOfMaterials_Product_ComponentID", "BillOfMaterials", value);
                 }
             }
         }
@@ -504,17 +504,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_BillOfMaterials_Product_ProductAssemblyID", "BillOfMaterials")]
-        public EntityCollection<SysaDex.BillOfMaterial> BillOfMaterials1
+        public EntityCollection<FenveRen.BillOfMaterial> BillOfMaterials1
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.BillOfMaterial>("AdventureWorks2008Model.FK_BillOfMaterials_Product_ProductAssemblyID", "BillOfMaterials");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.BillOfMaterial>("AdventureWorks2008Model.FK_BillOfMaterials_Product_ProductAssemblyID", "BillOfMaterials");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.BillOfMaterial>("AdventureWorks2008Model.FK_BillOfMaterials_Product_ProductAssemblyID", "BillOfMaterials", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.BillOfMaterial>("AdventureWorks2008Model.FK_BillOfMaterials_Product_ProductAssemblyID", "BillOfMaterials", value);
                 }
             }
         }
@@ -526,15 +526,15 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_Product_ProductModel_ProductModelID", "ProductModel")]
-        public SysaDex.ProductModel ProductModel
+        public FenveRen.ProductModel ProductModel
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductModel>("AdventureWorks2008Model.FK_Product_ProductModel_ProductModelID", "ProductModel").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductModel>("AdventureWorks2008Model.FK_Product_ProductModel_ProductModelID", "ProductModel").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductModel>("AdventureWorks2008Model.FK_Product_ProductModel_ProductModelID", "ProductModel").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductModel>("AdventureWorks2008Model.FK_Product_ProductModel_ProductModelID", "ProductModel").Value = value;
             }
         }
         /// <summary>
@@ -542,17 +542,17 @@ namespace SysaDex
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public EntityReference<SysaDex.ProductModel> ProductModelReference
+        public EntityReference<FenveRen.ProductModel> ProductModelReference
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductModel>("AdventureWorks2008Model.FK_Product_ProductModel_ProductModelID", "ProductModel");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductModel>("AdventureWorks2008Model.FK_Product_ProductModel_ProductModelID", "ProductModel");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SysaDex.ProductModel>("AdventureWorks2008Model.FK_Product_ProductModel_ProductModelID", "ProductModel", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FenveRen.ProductModel>("AdventureWorks2008Model.FK_Product_ProductModel_ProductModelID", "ProductModel", value);
                 }
             }
         }
@@ -564,15 +564,15 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_Product_ProductSubcategory_ProductSubcategoryID", "ProductSubcategory")]
-        public SysaDex.ProductSubcategory ProductSubcategory
+        public FenveRen.ProductSubcategory ProductSubcategory
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductSubcategory>("AdventureWorks2008Model.FK_Product_ProductSubcategory_ProductSubcategoryID", "ProductSubcategory").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductSubcategory>("AdventureWorks2008Model.FK_Product_ProductSubcategory_ProductSubcategoryID", "ProductSubcategory").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductSubcategory>("AdventureWorks2008Model.FK_Product_ProductSubcategory_ProductSubcategoryID", "ProductSubcategory").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductSubcategory>("AdventureWorks2008Model.FK_Product_ProductSubcategory_ProductSubcategoryID", "ProductSubcategory").Value = value;
             }
         }
         /// <summary>
@@ -580,17 +580,17 @@ namespace SysaDex
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public EntityReference<SysaDex.ProductSubcategory> ProductSubcategoryReference
+        public EntityReference<FenveRen.ProductSubcategory> ProductSubcategoryReference
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductSubcategory>("AdventureWorks2008Model.FK_Product_ProductSubcategory_ProductSubcategoryID", "ProductSubcategory");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductSubcategory>("AdventureWorks2008Model.FK_Product_ProductSubcategory_ProductSubcategoryID", "ProductSubcategory");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SysaDex.ProductSubcategory>("AdventureWorks2008Model.FK_Product_ProductSubcategory_ProductSubcategoryID", "ProductSubcategory", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FenveRen.ProductSubcategory>("AdventureWorks2008Model.FK_Product_ProductSubcategory_ProductSubcategoryID", "ProductSubcategory", value);
                 }
             }
         }
@@ -602,15 +602,15 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_Product_UnitMeasure_SizeUnitMeasureCode", "UnitMeasure")]
-        public SysaDex.UnitMeasure UnitMeasure
+        public FenveRen.UnitMeasure UnitMeasure
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_SizeUnitMeasureCode", "UnitMeasure").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_SizeUnitMeasureCode", "UnitMeasure").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_SizeUnitMeasureCode", "UnitMeasure").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_SizeUnitMeasureCode", "UnitMeasure").Value = value;
             }
         }
         /// <summary>
@@ -618,17 +618,17 @@ namespace SysaDex
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public EntityReference<SysaDex.UnitMeasure> UnitMeasureReference
+        public EntityReference<FenveRen.UnitMeasure> UnitMeasureReference
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_SizeUnitMeasureCode", "UnitMeasure");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_SizeUnitMeasureCode", "UnitMeasure");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SysaDex.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_SizeUnitMeasureCode", "UnitMeasure", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FenveRen.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_SizeUnitMeasureCode", "UnitMeasure", value);
                 }
             }
         }
@@ -640,15 +640,15 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_Product_UnitMeasure_WeightUnitMeasureCode", "UnitMeasure")]
-        public SysaDex.UnitMeasure UnitMeasure1
+        public FenveRen.UnitMeasure UnitMeasure1
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_WeightUnitMeasureCode", "UnitMeasure").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_WeightUnitMeasureCode", "UnitMeasure").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_WeightUnitMeasureCode", "UnitMeasure").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_WeightUnitMeasureCode", "UnitMeasure").Value = value;
             }
         }
         /// <summary>
@@ -656,17 +656,17 @@ namespace SysaDex
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public EntityReference<SysaDex.UnitMeasure> UnitMeasure1Reference
+        public EntityReference<FenveRen.UnitMeasure> UnitMeasure1Reference
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_WeightUnitMeasureCode", "UnitMeasure");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_WeightUnitMeasureCode", "UnitMeasure");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SysaDex.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_WeightUnitMeasureCode", "UnitMeasure", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FenveRen.UnitMeasure>("AdventureWorks2008Model.FK_Product_UnitMeasure_WeightUnitMeasureCode", "UnitMeasure", value);
                 }
             }
         }
@@ -678,17 +678,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_ProductCostHistory_Product_ProductID", "ProductCostHistory")]
-        public EntityCollection<SysaDex.ProductCostHistory> ProductCostHistories
+        public EntityCollection<FenveRen.ProductCostHistory> ProductCostHistories
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.ProductCostHistory>("AdventureWorks2008Model.FK_ProductCostHistory_Product_ProductID", "ProductCostHistory");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.ProductCostHistory>("AdventureWorks2008Model.FK_ProductCostHistory_Product_ProductID", "ProductCostHistory");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.ProductCostHistory>("AdventureWorks2008Model.FK_ProductCostHistory_Product_ProductID", "ProductCostHistory", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.ProductCostHistory>("AdventureWorks2008Model.FK_ProductCostHistory_Product_ProductID", "ProductCostHistory", value);
                 }
             }
         }
@@ -700,15 +700,15 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_ProductDocument_Product_ProductID", "ProductDocument")]
-        public SysaDex.ProductDocument ProductDocument
+        public FenveRen.ProductDocument ProductDocument
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductDocument>("AdventureWorks2008Model.FK_ProductDocument_Product_ProductID", "ProductDocument").Value;
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductDocument>("AdventureWorks2008Model.FK_ProductDocument_Product_ProductID", "ProductDocument").Value;
             }
             set
             {
-                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductDocument>("AdventureWorks2008Model.FK_ProductDocument_Product_ProductID", "ProductDocument").Value = value;
+                ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductDocument>("AdventureWorks2008Model.FK_ProductDocument_Product_ProductID", "ProductDocument").Value = value;
             }
         }
         /// <summary>
@@ -716,17 +716,17 @@ namespace SysaDex
         /// </summary>
         [BrowsableAttribute(false)]
         [DataMemberAttribute()]
-        public EntityReference<SysaDex.ProductDocument> ProductDocumentReference
+        public EntityReference<FenveRen.ProductDocument> ProductDocumentReference
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SysaDex.ProductDocument>("AdventureWorks2008Model.FK_ProductDocument_Product_ProductID", "ProductDocument");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<FenveRen.ProductDocument>("AdventureWorks2008Model.FK_ProductDocument_Product_ProductID", "ProductDocument");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SysaDex.ProductDocument>("AdventureWorks2008Model.FK_ProductDocument_Product_ProductID", "ProductDocument", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<FenveRen.ProductDocument>("AdventureWorks2008Model.FK_ProductDocument_Product_ProductID", "ProductDocument", value);
                 }
             }
         }
@@ -738,17 +738,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_ProductInventory_Product_ProductID", "ProductInventory")]
-        public EntityCollection<SysaDex.ProductInventory> ProductInventories
+        public EntityCollection<FenveRen.ProductInventory> ProductInventories
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.ProductInventory>("AdventureWorks2008Model.FK_ProductInventory_Product_ProductID", "ProductInventory");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.ProductInventory>("AdventureWorks2008Model.FK_ProductInventory_Product_ProductID", "ProductInventory");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.ProductInventory>("AdventureWorks2008Model.FK_ProductInventory_Product_ProductID", "ProductInventory", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.ProductInventory>("AdventureWorks2008Model.FK_ProductInventory_Product_ProductID", "ProductInventory", value);
                 }
             }
         }
@@ -760,17 +760,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_ProductListPriceHistory_Product_ProductID", "ProductListPriceHistory")]
-        public EntityCollection<SysaDex.ProductListPriceHistory> ProductListPriceHistories
+        public EntityCollection<FenveRen.ProductListPriceHistory> ProductListPriceHistories
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.ProductListPriceHistory>("AdventureWorks2008Model.FK_ProductListPriceHistory_Product_ProductID", "ProductListPriceHistory");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.ProductListPriceHistory>("AdventureWorks2008Model.FK_ProductListPriceHistory_Product_ProductID", "ProductListPriceHistory");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.ProductListPriceHistory>("AdventureWorks2008Model.FK_ProductListPriceHistory_Product_ProductID", "ProductListPriceHistory", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.ProductListPriceHistory>("AdventureWorks2008Model.FK_ProductListPriceHistory_Product_ProductID", "ProductListPriceHistory", value);
                 }
             }
         }
@@ -782,17 +782,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_ProductProductPhoto_Product_ProductID", "ProductProductPhoto")]
-        public EntityCollection<SysaDex.ProductProductPhoto> ProductProductPhotoes
+        public EntityCollection<FenveRen.ProductProductPhoto> ProductProductPhotoes
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.ProductProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "ProductProductPhoto");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.ProductProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "ProductProductPhoto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.ProductProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "ProductProductPhoto", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.ProductProductPhoto>("AdventureWorks2008Model.FK_ProductProductPhoto_Product_ProductID", "ProductProductPhoto", value);
                 }
             }
         }
@@ -804,17 +804,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_ProductReview_Product_ProductID", "ProductReview")]
-        public EntityCollection<SysaDex.ProductReview> ProductReviews
+        public EntityCollection<FenveRen.ProductReview> ProductReviews
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.ProductReview>("AdventureWorks2008Model.FK_ProductReview_Product_ProductID", "ProductReview");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.ProductReview>("AdventureWorks2008Model.FK_ProductReview_Product_ProductID", "ProductReview");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.ProductReview>("AdventureWorks2008Model.FK_ProductReview_Product_ProductID", "ProductReview", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.ProductReview>("AdventureWorks2008Model.FK_ProductReview_Product_ProductID", "ProductReview", value);
                 }
             }
         }
@@ -826,17 +826,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_ProductVendor_Product_ProductID", "ProductVendor")]
-        public EntityCollection<SysaDex.ProductVendor> ProductVendors
+        public EntityCollection<FenveRen.ProductVendor> ProductVendors
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.ProductVendor>("AdventureWorks2008Model.FK_ProductVendor_Product_ProductID", "ProductVendor");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.ProductVendor>("AdventureWorks2008Model.FK_ProductVendor_Product_ProductID", "ProductVendor");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.ProductVendor>("AdventureWorks2008Model.FK_ProductVendor_Product_ProductID", "ProductVendor", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.ProductVendor>("AdventureWorks2008Model.FK_ProductVendor_Product_ProductID", "ProductVendor", value);
                 }
             }
         }
@@ -848,17 +848,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_PurchaseOrderDetail_Product_ProductID", "PurchaseOrderDetail")]
-        public EntityCollection<SysaDex.PurchaseOrderDetail> PurchaseOrderDetails
+        public EntityCollection<FenveRen.PurchaseOrderDetail> PurchaseOrderDetails
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.PurchaseOrderDetail>("AdventureWorks2008Model.FK_PurchaseOrderDetail_Product_ProductID", "PurchaseOrderDetail");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.PurchaseOrderDetail>("AdventureWorks2008Model.FK_PurchaseOrderDetail_Product_ProductID", "PurchaseOrderDetail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.PurchaseOrderDetail>("AdventureWorks2008Model.FK_PurchaseOrderDetail_Product_ProductID", "PurchaseOrderDetail", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.PurchaseOrderDetail>("AdventureWorks2008Model.FK_PurchaseOrderDetail_Product_ProductID", "PurchaseOrderDetail", value);
                 }
             }
         }
@@ -870,17 +870,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_ShoppingCartItem_Product_ProductID", "ShoppingCartItem")]
-        public EntityCollection<SysaDex.ShoppingCartItem> ShoppingCartItems
+        public EntityCollection<FenveRen.ShoppingCartItem> ShoppingCartItems
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.ShoppingCartItem>("AdventureWorks2008Model.FK_ShoppingCartItem_Product_ProductID", "ShoppingCartItem");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.ShoppingCartItem>("AdventureWorks2008Model.FK_ShoppingCartItem_Product_ProductID", "ShoppingCartItem");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.ShoppingCartItem>("AdventureWorks2008Model.FK_ShoppingCartItem_Product_ProductID", "ShoppingCartItem", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.ShoppingCartItem>("AdventureWorks2008Model.FK_ShoppingCartItem_Product_ProductID", "ShoppingCartItem", value);
                 }
             }
         }
@@ -892,17 +892,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_SpecialOfferProduct_Product_ProductID", "SpecialOfferProduct")]
-        public EntityCollection<SysaDex.SpecialOfferProduct> SpecialOfferProducts
+        public EntityCollection<FenveRen.SpecialOfferProduct> SpecialOfferProducts
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.SpecialOfferProduct>("AdventureWorks2008Model.FK_SpecialOfferProduct_Product_ProductID", "SpecialOfferProduct");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.SpecialOfferProduct>("AdventureWorks2008Model.FK_SpecialOfferProduct_Product_ProductID", "SpecialOfferProduct");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.SpecialOfferProduct>("AdventureWorks2008Model.FK_SpecialOfferProduct_Product_ProductID", "SpecialOfferProduct", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.SpecialOfferProduct>("AdventureWorks2008Model.FK_SpecialOfferProduct_Product_ProductID", "SpecialOfferProduct", value);
                 }
             }
         }
@@ -914,17 +914,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_TransactionHistory_Product_ProductID", "TransactionHistory")]
-        public EntityCollection<SysaDex.TransactionHistory> TransactionHistories
+        public EntityCollection<FenveRen.TransactionHistory> TransactionHistories
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.TransactionHistory>("AdventureWorks2008Model.FK_TransactionHistory_Product_ProductID", "TransactionHistory");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.TransactionHistory>("AdventureWorks2008Model.FK_TransactionHistory_Product_ProductID", "TransactionHistory");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.TransactionHistory>("AdventureWorks2008Model.FK_TransactionHistory_Product_ProductID", "TransactionHistory", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.TransactionHistory>("AdventureWorks2008Model.FK_TransactionHistory_Product_ProductID", "TransactionHistory", value);
                 }
             }
         }
@@ -936,17 +936,17 @@ namespace SysaDex
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_WorkOrder_Product_ProductID", "WorkOrder")]
-        public EntityCollection<SysaDex.WorkOrder> WorkOrders
+        public EntityCollection<FenveRen.WorkOrder> WorkOrders
         {
             get
             {
-                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SysaDex.WorkOrder>("AdventureWorks2008Model.FK_WorkOrder_Product_ProductID", "WorkOrder");
+                return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FenveRen.WorkOrder>("AdventureWorks2008Model.FK_WorkOrder_Product_ProductID", "WorkOrder");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SysaDex.WorkOrder>("AdventureWorks2008Model.FK_WorkOrder_Product_ProductID", "WorkOrder", value);
+                    ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FenveRen.WorkOrder>("AdventureWorks2008Model.FK_WorkOrder_Product_ProductID", "WorkOrder", value);
                 }
             }
         }
