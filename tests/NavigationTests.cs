@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using FenveRen;
+using Xunit;
+
+public class NavigationTests
+{
+    static readonly DateTime Day = new DateTime(2009, 6, 1);
+
+    // A header with two details (foreign key association) and a product with its model (independent association).
+    static void Store(int id)
+    {
+        using (var context = new AdventureWorks2008Entities())
+        {
+            var header = PurchaseOrderHeader.CreatePurchaseOrderHeader(id, 1, 1, Day, 20m, 2m, 1m, 23m, Day);
+            context.AddToPurchaseOrderHeaders(header);
+            context.AddToPurchaseOrderDetails(PurchaseOrderDetail.CreatePurchaseOrderDetail(id * 10 + 1, id));
+            context.AddToPurchaseOrderDetails(PurchaseOrderDetail.CreatePurchaseOrderDetail(id * 10 + 2, id));
+            var product = Product.CreateProduct(id, "Product " + id, "NP-" + id, false, true, 1, 1, 1m, 2m, 0, Day, Guid.NewGuid(), Day);
+            product.ProductModel = ProductModel.CreateProductModel(id, "Model " + id, Guid.NewGuid(), Day);
+            context.AddToProducts(product);
+            context.SaveChanges();
+        }
+    }
+
+    [Fact]
+    public void NavigationPropertiesLoadLazily()
+    {
+        Store(610);
+        using (var context = new AdventureWorks2008Entities())
+        {
+            var header = context.PurchaseOrderHeaders.Single(h => h.PurchaseOrderID == 610);
+            Assert.Equal(2, header.PurchaseOrderDetails.Count);
+            var detail = context.PurchaseOrderDetails.Single(d => d.PurchaseOrderDetailID == 6102);
+            Assert.Same(header, detail.PurchaseOrderHeader);
+            Assert.Equal("Model 610", context.Products.Single(p => p.ProductID == 610).ProductModel.Name);
+        }
+    }
+
+    [Fact]
+    public void IncludeLoadsWithTheQuery()
+    {
+        Store(620);
+        using (var context = new AdventureWorks2008Entities())
+        {
+            context.ContextOptions.LazyLoadingEnabled = false;
+            var header = context.PurchaseOrderHeaders.Include("PurchaseOrderDetails").Single(h => h.PurchaseOrderID == 620);
+            Assert.Equal(new[] { 6201, 6202 }, header.PurchaseOrderDetails.Select(d => d.PurchaseOrderDetailID).OrderBy(id => id));
+            var product = context.Products.Include("ProductModel").Single(p => p.ProductID == 620);
+            Assert.Equal("Model 620", product.ProductModel.Name);
+            Assert.Null(context.Products.Single(p => p.ProductID == 620).ProductSubcategory);
+        }
+    }
+
+    [Fact]
+    public void SettingAReferenceStoresTheLink()
+    {
+        Store(630);
+        Store(631);
+        using (var context = new AdventureWorks2008Entities())
+        {
+            context.PurchaseOrderDetails.Single(d => d.PurchaseOrderDetailID == 6301).PurchaseOrderHeader =
+                context.PurchaseOrderHeaders.Single(h => h.PurchaseOrderID == 631);
+            context.Products.Single(p => p.ProductID == 630).ProductModel = context.ProductModels.Single(m => m.ProductModelID == 631);
+            context.SaveChanges();
+        }
+        using (var context = new AdventureWorks2008Entities())
+        {
+            Assert.Equal(631, context.PurchaseOrderDetails.Single(d => d.PurchaseOrderDetailID == 6301).PurchaseOrderID);
+            Assert.Equal(3, context.PurchaseOrderHeaders.Single(h => h.PurchaseOrderID == 631).PurchaseOrderDetails.Count);
+            Assert.Equal(631, context.Products.Single(p => p.ProductID == 630).ProductModel.ProductModelID);
+        }
+    }
+}
