@@ -179,8 +179,6 @@ namespace PgProvider
                 }
                 case DbExpressionKind.GroupBy: return GroupBy((DbGroupByExpression)e);
                 case DbExpressionKind.UnionAll: return SetOp((DbBinaryExpression)e, " UNION ALL ");
-                case DbExpressionKind.Intersect: return SetOp((DbBinaryExpression)e, " INTERSECT ");
-                case DbExpressionKind.Except: return SetOp((DbBinaryExpression)e, " EXCEPT ");
                 case DbExpressionKind.NewInstance: return Collection((DbNewInstanceExpression)e);
                 default: throw new NotSupportedException("PgProvider: relational expression " + e.ExpressionKind);
             }
@@ -290,10 +288,6 @@ namespace PgProvider
                 case "Min": fn = "MIN"; break;
                 case "Max": fn = "MAX"; break;
                 case "Avg": fn = "AVG"; break;
-                case "StDev": fn = "STDDEV_SAMP"; break;
-                case "StDevP": fn = "STDDEV_POP"; break;
-                case "Var": fn = "VAR_SAMP"; break;
-                case "VarP": fn = "VAR_POP"; break;
                 default: throw new NotSupportedException("PgProvider: aggregate " + fa.Function.FullName);
             }
             string call = fn + "(" + (fa.Distinct ? "DISTINCT " : "") + string.Join(", ", fa.Arguments.Select(Scalar)) + ")";
@@ -544,45 +538,15 @@ namespace PgProvider
                 case "ToUpper": return "UPPER(" + a[0] + ")";
                 case "ToLower": return "LOWER(" + a[0] + ")";
                 case "Trim": return "BTRIM(" + a[0] + ")";
-                case "LTrim": return "LTRIM(" + a[0] + ")";
-                case "RTrim": return "RTRIM(" + a[0] + ")";
                 case "Length": return "CHAR_LENGTH(" + a[0] + ")";
                 case "Concat": return "(" + a[0] + " || " + a[1] + ")";
                 case "IndexOf": return "STRPOS(" + a[1] + ", " + a[0] + ")";
                 case "Substring": return "SUBSTRING(" + a[0] + " FROM " + a[1] + " FOR " + a[2] + ")";
                 case "Left": return "LEFT(" + a[0] + ", " + a[1] + ")";
                 case "Right": return "RIGHT(" + a[0] + ", " + a[1] + ")";
-                case "Replace": return "REPLACE(" + a[0] + ", " + a[1] + ", " + a[2] + ")";
-                case "Reverse": return "REVERSE(" + a[0] + ")";
                 case "Contains": return "(STRPOS(" + a[0] + ", " + a[1] + ") > 0)";
                 case "StartsWith": return "(LEFT(" + a[0] + ", CHAR_LENGTH(" + a[1] + ")) = " + a[1] + ")";
                 case "EndsWith": return "(RIGHT(" + a[0] + ", CHAR_LENGTH(" + a[1] + ")) = " + a[1] + ")";
-                case "Year": case "Month": case "Day": case "Hour": case "Minute": case "DayOfYear":
-                    return "CAST(EXTRACT(" + (f.Name == "DayOfYear" ? "DOY" : f.Name.ToUpperInvariant()) + " FROM " + a[0] + ") AS integer)";
-                case "Second": return "CAST(FLOOR(EXTRACT(SECOND FROM " + a[0] + ")) AS integer)";
-                case "Millisecond": return "(CAST(FLOOR(EXTRACT(MILLISECONDS FROM " + a[0] + ")) AS integer) % 1000)";
-                case "CurrentDateTime": return "LOCALTIMESTAMP";
-                case "CurrentUtcDateTime": return "(NOW() AT TIME ZONE 'UTC')";
-                case "CurrentDateTimeOffset": return "NOW()";
-                case "NewGuid": return "gen_random_uuid()";
-                case "AddYears": return "(" + a[0] + " + make_interval(years => " + a[1] + "))";
-                case "AddMonths": return "(" + a[0] + " + make_interval(months => " + a[1] + "))";
-                case "AddDays": return "(" + a[0] + " + make_interval(days => " + a[1] + "))";
-                case "AddHours": return "(" + a[0] + " + make_interval(hours => " + a[1] + "))";
-                case "AddMinutes": return "(" + a[0] + " + make_interval(mins => " + a[1] + "))";
-                case "AddSeconds": return "(" + a[0] + " + make_interval(secs => " + a[1] + "))";
-                case "Abs": return "ABS(" + a[0] + ")";
-                case "Ceiling": return "CEILING(" + a[0] + ")";
-                case "Floor": return "FLOOR(" + a[0] + ")";
-                case "Round":
-                    return a.Count == 1 ? "ROUND(" + a[0] + ")"
-                        : "CAST(ROUND(CAST(" + a[0] + " AS numeric), " + a[1] + ") AS " + PgType(e.ResultType) + ")";
-                case "Truncate": return "CAST(TRUNC(CAST(" + a[0] + " AS numeric), " + a[1] + ") AS " + PgType(e.ResultType) + ")";
-                case "Power": return "POWER(" + a[0] + ", " + a[1] + ")";
-                case "BitwiseAnd": return "(" + a[0] + " & " + a[1] + ")";
-                case "BitwiseOr": return "(" + a[0] + " | " + a[1] + ")";
-                case "BitwiseXor": return "(" + a[0] + " # " + a[1] + ")";
-                case "BitwiseNot": return "(~ " + a[0] + ")";
                 default: throw new NotSupportedException("PgProvider: function " + f.FullName);
             }
         }

@@ -68,7 +68,15 @@ public class NavigationTests
         {
             Assert.Equal(631, context.PurchaseOrderDetails.Single(d => d.PurchaseOrderDetailID == 6301).PurchaseOrderID);
             Assert.Equal(3, context.PurchaseOrderHeaders.Single(h => h.PurchaseOrderID == 631).PurchaseOrderDetails.Count);
-            Assert.Equal(631, context.Products.Single(p => p.ProductID == 630).ProductModel.ProductModelID);
+            var product = context.Products.Single(p => p.ProductID == 630);
+            Assert.Equal(631, product.ProductModel.ProductModelID);
+            product.ProductModel = null;
+            context.SaveChanges();
+        }
+        using (var context = new AdventureWorks2008Entities())
+        {
+            Assert.Null(context.Products.Single(p => p.ProductID == 630).ProductModel);
+            Assert.Equal(631, context.ProductModels.Single(m => m.ProductModelID == 631).Products.Single().ProductID);
         }
     }
 }

@@ -55,4 +55,28 @@ public class QueryTests
             Assert.Equal("Query Old", context.Cultures.Where(c => c.Name.StartsWith("Query")).OrderBy(c => c.ModifiedDate).First().Name);
         }
     }
+
+    [Fact]
+    public void NullsSortFirstAndLikeWildcardsMatchOnlyThemselves()
+    {
+        var day = new DateTime(2009, 4, 1);
+        using (var context = new AdventureWorks2008Entities())
+        {
+            foreach (var (id, name, color) in new[] { (701, "Like 50% off", (string)null), (702, "Like 50x off", "Red"), (703, "Like 5_ off", "Blue") })
+            {
+                var product = Product.CreateProduct(id, name, "LK-" + id, false, false, 1, 1, 1m, 1m, 0, day, Guid.NewGuid(), day);
+                product.Color = color;
+                context.AddToProducts(product);
+            }
+            context.SaveChanges();
+        }
+        using (var context = new AdventureWorks2008Entities())
+        {
+            var like = context.Products.Where(p => p.Name.StartsWith("Like 5"));
+            Assert.Equal(new[] { 701, 703, 702 }, like.OrderBy(p => p.Color).Select(p => p.ProductID).ToList());
+            Assert.Equal(new[] { 702, 703, 701 }, like.OrderByDescending(p => p.Color).Select(p => p.ProductID).ToList());
+            Assert.Equal(701, like.Single(p => p.Name.Contains("50%")).ProductID);
+            Assert.Equal(703, like.Single(p => p.Name.EndsWith("5_ off")).ProductID);
+        }
+    }
 }

@@ -105,4 +105,22 @@ public class WriteTests
         using (var context = new AdventureWorks2008Entities())
             Assert.False(context.Cultures.Any(c => c.CultureID == "CD"));
     }
+
+    [Fact]
+    public void DeletingARowAnotherContextDeletedFailsOnConcurrency()
+    {
+        using (var context = new AdventureWorks2008Entities())
+        {
+            context.AddToCultures(Culture.CreateCulture("GN", "Gone", Day));
+            context.SaveChanges();
+        }
+        using (var first = new AdventureWorks2008Entities())
+        using (var second = new AdventureWorks2008Entities())
+        {
+            first.DeleteObject(first.Cultures.Single(c => c.CultureID == "GN"));
+            second.DeleteObject(second.Cultures.Single(c => c.CultureID == "GN"));
+            first.SaveChanges();
+            Assert.Throws<OptimisticConcurrencyException>(() => second.SaveChanges());
+        }
+    }
 }
