@@ -76,6 +76,7 @@ public class QueryTests
             Assert.Equal(new[] { 701, 703, 702 }, like.OrderBy(p => p.Color).Select(p => p.ProductID).ToList());
             Assert.Equal(new[] { 702, 703, 701 }, like.OrderByDescending(p => p.Color).Select(p => p.ProductID).ToList());
             Assert.Equal(701, like.Single(p => p.Name.Contains("50%")).ProductID);
+            Assert.Equal(701, like.Single(p => p.Color == null).ProductID);
             Assert.Equal(703, like.Single(p => p.Name.EndsWith("5_ off")).ProductID);
         }
     }
