@@ -179,6 +179,8 @@ namespace PgProvider
                 }
                 case DbExpressionKind.GroupBy: return GroupBy((DbGroupByExpression)e);
                 case DbExpressionKind.UnionAll: return SetOp((DbBinaryExpression)e, " UNION ALL ");
+                case DbExpressionKind.Except: return SetOp((DbBinaryExpression)e, " EXCEPT ");
+                case DbExpressionKind.Intersect: return SetOp((DbBinaryExpression)e, " INTERSECT ");
                 case DbExpressionKind.NewInstance: return Collection((DbNewInstanceExpression)e);
                 default: throw new NotSupportedException("PgProvider: relational expression " + e.ExpressionKind);
             }
@@ -304,12 +306,13 @@ namespace PgProvider
         {
             var left = Relation(e.Left);
             var right = Relation(e.Right);
+            // The columns of a set operation pair up by position.
             var leftLeaves = Leaves(left.Shape, "").ToList();
-            var rightLeaves = Leaves(right.Shape, "").ToDictionary(x => x.Key, x => x.Value);
+            var rightLeaves = Leaves(right.Shape, "").ToList();
             string a = "t" + (++aliasCount), b = "t" + (++aliasCount);
             string sql = "SELECT " + string.Join(", ", leftLeaves.Select(x => a + "." + Q(x.Value)))
                 + " FROM " + (left.IsTable ? left.Sql : "(" + left.Sql + ")") + " AS " + a + op
-                + "SELECT " + string.Join(", ", leftLeaves.Select(x => b + "." + Q(rightLeaves[x.Key]) + " AS " + Q(x.Value)))
+                + "SELECT " + string.Join(", ", leftLeaves.Select((x, i) => b + "." + Q(rightLeaves[i].Value) + " AS " + Q(x.Value)))
                 + " FROM " + (right.IsTable ? right.Sql : "(" + right.Sql + ")") + " AS " + b;
             return new Rel { Sql = sql, Shape = left.Shape };
         }
@@ -547,11 +550,29 @@ namespace PgProvider
                 case "Contains": return "(STRPOS(" + a[0] + ", " + a[1] + ") > 0)";
                 case "StartsWith": return "(LEFT(" + a[0] + ", CHAR_LENGTH(" + a[1] + ")) = " + a[1] + ")";
                 case "EndsWith": return "(RIGHT(" + a[0] + ", CHAR_LENGTH(" + a[1] + ")) = " + a[1] + ")";
+                case "Replace": return "REPLACE(" + a[0] + ", " + a[1] + ", " + a[2] + ")";
+                case "LTrim": return "LTRIM(" + a[0] + ")";
+                case "RTrim": return "RTRIM(" + a[0] + ")";
+                case "Year": return DatePart("YEAR", a[0]);
+                case "Month": return DatePart("MONTH", a[0]);
+                case "Day": return DatePart("DAY", a[0]);
+                case "Hour": return DatePart("HOUR", a[0]);
+                case "Minute": return DatePart("MINUTE", a[0]);
+                case "Second": return DatePart("SECOND", a[0]);
+                case "CurrentDateTime": return "LOCALTIMESTAMP";
+                case "Abs": return "ABS(" + a[0] + ")";
+                case "Round": return "ROUND(" + string.Join(", ", a) + ")";
+                case "Floor": return "FLOOR(" + a[0] + ")";
+                case "Ceiling": return "CEILING(" + a[0] + ")";
+                case "Power": return "POWER(" + a[0] + ", " + a[1] + ")";
                 default: throw new NotSupportedException("PgProvider: function " + f.FullName);
             }
         }
 
         // ---------- helpers ----------
+
+        // SQL Server's DATEPART gives whole numbers; EXTRACT gives the seconds with their fraction.
+        static string DatePart(string field, string arg) => "CAST(TRUNC(EXTRACT(" + field + " FROM " + arg + ")) AS integer)";
 
         static PrimitiveTypeKind? Kind(TypeUsage t) => (t.EdmType as PrimitiveType)?.PrimitiveTypeKind;
 

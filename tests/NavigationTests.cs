@@ -50,6 +50,23 @@ public class NavigationTests
             Assert.Equal("Model 620", product.ProductModel.Name);
             Assert.Null(context.Products.Single(p => p.ProductID == 620).ProductSubcategory);
         }
+        using (var context = new AdventureWorks2008Entities())
+        {
+            var person = Person.CreatePerson(621, "IN", false, "In", "Clude", 0, Guid.NewGuid(), Day);
+            person.BusinessEntity = BusinessEntity.CreateBusinessEntity(621, Guid.NewGuid(), Day);
+            person.EmailAddresses.Add(EmailAddress.CreateEmailAddress(6211));
+            person.EmailAddresses.Add(EmailAddress.CreateEmailAddress(6212));
+            person.PersonPhones.Add(PersonPhone.CreatePersonPhone(6213));
+            context.AddToPeople(person);
+            context.SaveChanges();
+        }
+        using (var context = new AdventureWorks2008Entities())
+        {
+            context.ContextOptions.LazyLoadingEnabled = false;
+            var person = context.People.Include("EmailAddresses").Include("PersonPhones").Where(p => p.BusinessEntityID == 621).ToList().Single();
+            Assert.Equal(new[] { 6211, 6212 }, person.EmailAddresses.Select(e => e.EmailAddressID).OrderBy(id => id));
+            Assert.Equal(6213, person.PersonPhones.Single().PersonPhoneID);
+        }
     }
 
     [Fact]

@@ -80,4 +80,36 @@ public class QueryTests
             Assert.Equal(703, like.Single(p => p.Name.EndsWith("5_ off")).ProductID);
         }
     }
+
+    [Fact]
+    public void ExceptIntersectAndCanonicalFunctions()
+    {
+        var day = new DateTime(2008, 7, 4, 13, 45, 30, 600);
+        using (var context = new AdventureWorks2008Entities())
+        {
+            context.AddToCultures(Culture.CreateCulture("FA", "  Fn-Alpha  ", day));
+            context.AddToCultures(Culture.CreateCulture("FB", "Fn-Beta", day));
+            context.AddToCultures(Culture.CreateCulture("FC", "Fn-Gamma", new DateTime(2100, 1, 1)));
+            context.AddToProducts(Product.CreateProduct(801, "Fn product", "FN-801", false, false, 3, 1, -2.345m, 7.5m, 0, day, Guid.NewGuid(), day));
+            context.SaveChanges();
+        }
+        using (var context = new AdventureWorks2008Entities())
+        {
+            var ours = context.Cultures.Where(c => c.CultureID.StartsWith("F")).Select(c => c.CultureID);
+            Assert.Equal(new[] { "FA", "FB" }, ours.Except(context.Cultures.Where(c => c.ModifiedDate.Year == 2100).Select(c => c.CultureID)).OrderBy(id => id).ToList());
+            Assert.Equal("FA", ours.Intersect(context.Cultures.Where(c => c.Name.TrimEnd() == "  Fn-Alpha").Select(c => c.CultureID)).Single());
+            Assert.Equal("FC", ours.Where(id => context.Cultures.Any(c => c.CultureID == id && c.ModifiedDate > DateTime.Now)).Single());
+
+            var fa = context.Cultures.Where(c => c.CultureID == "FA");
+            Assert.Equal(new { Year = 2008, Month = 7, Day = 4, Hour = 13, Minute = 45, Second = 30 }, fa.Select(c => new
+                { c.ModifiedDate.Year, c.ModifiedDate.Month, c.ModifiedDate.Day, c.ModifiedDate.Hour, c.ModifiedDate.Minute, c.ModifiedDate.Second }).Single());
+            Assert.Equal(new { Start = "Fn-Alpha  ", End = "  Fn-Alpha", Replaced = "  Function Alpha  " },
+                fa.Select(c => new { Start = c.Name.TrimStart(), End = c.Name.TrimEnd(), Replaced = c.Name.Replace("Fn-", "Function ") }).Single());
+
+            // SQL Server rounds halves away from zero.
+            Assert.Equal(new { Abs = 2.345m, Round = 8m, Round2 = -2.35m, Floor = -3m, Ceiling = -2m, Power = 9.0 }, context.Products.Where(p => p.ProductID == 801).Select(p => new
+                { Abs = Math.Abs(p.StandardCost), Round = Math.Round(p.ListPrice), Round2 = Math.Round(p.StandardCost, 2), Floor = Math.Floor(p.StandardCost),
+                  Ceiling = Math.Ceiling(p.StandardCost), Power = Math.Pow(p.SafetyStockLevel, 2) }).Single());
+        }
+    }
 }
