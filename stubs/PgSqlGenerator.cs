@@ -307,21 +307,21 @@ namespace PgProvider
             var left = Relation(e.Left);
             var right = Relation(e.Right);
             // The columns of a set operation pair up by position.
-            var leftLeaves = Leaves(left.Shape, "").ToList();
-            var rightLeaves = Leaves(right.Shape, "").ToList();
+            var leftLeaves = Leaves(left.Shape).ToList();
+            var rightLeaves = Leaves(right.Shape).ToList();
             string a = "t" + (++aliasCount), b = "t" + (++aliasCount);
-            string sql = "SELECT " + string.Join(", ", leftLeaves.Select(x => a + "." + Q(x.Value)))
+            string sql = "SELECT " + string.Join(", ", leftLeaves.Select(x => a + "." + Q(x)))
                 + " FROM " + (left.IsTable ? left.Sql : "(" + left.Sql + ")") + " AS " + a + op
-                + "SELECT " + string.Join(", ", leftLeaves.Select((x, i) => b + "." + Q(rightLeaves[i].Value) + " AS " + Q(x.Value)))
+                + "SELECT " + string.Join(", ", leftLeaves.Select((x, i) => b + "." + Q(rightLeaves[i]) + " AS " + Q(x)))
                 + " FROM " + (right.IsTable ? right.Sql : "(" + right.Sql + ")") + " AS " + b;
             return new Rel { Sql = sql, Shape = left.Shape };
         }
 
-        static IEnumerable<KeyValuePair<string, string>> Leaves(Node shape, string path)
+        static IEnumerable<string> Leaves(Node shape)
         {
-            if (shape.Fields == null) { yield return new KeyValuePair<string, string>(path, shape.Text); yield break; }
+            if (shape.Fields == null) { yield return shape.Text; yield break; }
             foreach (var f in shape.Fields)
-                foreach (var leaf in Leaves(f.Value, path + "/" + f.Key)) yield return leaf;
+                foreach (var leaf in Leaves(f.Value)) yield return leaf;
         }
 
         // A collection constructor, e.g. EF's single-row table {1}: SELECT 1 AS "X" UNION ALL ...
@@ -413,7 +413,7 @@ namespace PgProvider
                     string from = (rel.IsTable ? rel.Sql : "(" + rel.Sql + ")") + " AS " + alias;
                     // EF may unwrap a one-column row: the result is then that column.
                     var shape = rel.Shape;
-                    if (el.ResultType.EdmType is PrimitiveType && shape.Fields != null) shape = Node.Leaf(Leaves(shape, "").Single().Value);
+                    if (el.ResultType.EdmType is PrimitiveType && shape.Fields != null) shape = Node.Leaf(Leaves(shape).Single());
                     return SubqueryColumns(shape, alias, from);
                 }
                 case DbExpressionKind.Null:
