@@ -10,7 +10,7 @@ using System.Xml.Serialization;
 namespace FenveRen
 {
     #region Entities
-#if false // repeat: ProductVendor is kept in 002_FenveRen/src/DataModel.Designer.cs
+#if false // repeat: ProductVendor is kept in ProductProductPhoto-ProductVendor.Designer.cs
     
     /// <summary>
     /// No Metadata Documentation available.

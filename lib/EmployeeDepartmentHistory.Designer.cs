@@ -249,7 +249,7 @@ namespace FenveRen
         }
     }
     
-#if false // repeat: JobCandidate is kept in 002_FenveRen/src/JobCandidate.cs
+#if false // repeat: JobCandidate is kept in JobCandidate.cs
     [EdmEntityTypeAttribute(NamespaceName="AdventureWorks2008Model", Name="JobCandidate")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]

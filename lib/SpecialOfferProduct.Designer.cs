@@ -230,7 +230,7 @@ namespace FenveRen
         #endregion
     }
     
-#if false // repeat: Store is kept in 002_FenveRen/src/Store.Designer.cs
+#if false // repeat: Store is kept in Store.Designer.cs
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
