@@ -1368,7 +1368,7 @@ namespace FenveRen
         }
 
         /// <summary>
-        /// Last AddTo method. New entity sets need both a property above and a method like this,
+        /// New entity sets need both a property above and a method like this,
         /// using the identical set name string.
         /// </summary>
         public void AddToStores(Store store)

@@ -23,12 +23,12 @@ namespace FenveRen
         public static CountryRegion CreateCountryRegion(string countryRegionCode, string name, global::System.DateTime modifiedDate)
         {
             // Members are assigned one by one through the property setters, so each assignment
-            // runs the change hooks and rejects a null string before the object is returned.
-            CountryRegion countryregion = new CountryRegion();
-            countryregion.CountryRegionCode = countryRegionCode;
-            countryregion.Name = name;
-            countryregion.ModifiedDate = modifiedDate;
-            return countryregion;
+            // runs the change hooks and rejects a null name before the object is returned.
+            CountryRegion countryRegion = new CountryRegion();
+            countryRegion.CountryRegionCode = countryRegionCode;
+            countryRegion.Name = name;
+            countryRegion.ModifiedDate = modifiedDate;
+            return countryRegion;
         }
         #endregion
         #region Primitive Properties

@@ -24,11 +24,11 @@ namespace FenveRen
         {
             // The two code arguments together form the entity key, so both should be set before
             // the object is attached to a context.
-            CountryRegionCurrency countryregioncurrency = new CountryRegionCurrency();
-            countryregioncurrency.CountryRegionCode = countryRegionCode;
-            countryregioncurrency.CurrencyCode = currencyCode;
-            countryregioncurrency.ModifiedDate = modifiedDate;
-            return countryregioncurrency;
+            CountryRegionCurrency countryRegionCurrency = new CountryRegionCurrency();
+            countryRegionCurrency.CountryRegionCode = countryRegionCode;
+            countryRegionCurrency.CurrencyCode = currencyCode;
+            countryRegionCurrency.ModifiedDate = modifiedDate;
+            return countryRegionCurrency;
         }
         #endregion
         #region Primitive Properties

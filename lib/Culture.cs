@@ -22,8 +22,8 @@ namespace FenveRen
         /// <param name="modifiedDate">Initial value of the ModifiedDate property.</param>
         public static Culture CreateCulture(string cultureID, string name, global::System.DateTime modifiedDate)
         {
-            // Creation routes through the setters, so a null cultureID or name throws here rather
-            // than at save time.
+            // Creation routes through the setters, so a null name throws here rather than at save
+            // time.
             Culture culture = new Culture();
             culture.CultureID = cultureID;
             culture.Name = name;

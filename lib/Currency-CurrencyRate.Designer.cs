@@ -113,11 +113,6 @@ namespace FenveRen
         {
             get
             {
-                // The rates in this collection name this currency as their source
-                // (FromCurrencyCode). The ones that name it as their target are in CurrencyRates1.
-                // Both collections hold CurrencyRate, so the relationship name is the only thing
-                // that tells them apart. Keep each name matched to its counterpart on
-                // CurrencyRate.Currency and CurrencyRate.Currency1.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CountryRegionCurrency>("AdventureWorks2008Model.FK_CountryRegionCurrency_Currency_CurrencyCode", "CountryRegionCurrency");
             }
             set
@@ -144,6 +139,11 @@ namespace FenveRen
         {
             get
             {
+                // The rates in this collection name this currency as their source
+                // (FromCurrencyCode). The ones that name it as their target are in CurrencyRates1.
+                // Both collections hold CurrencyRate, so the relationship name is the only thing
+                // that tells them apart. Keep each name matched to its counterpart on
+                // CurrencyRate.Currency and CurrencyRate.Currency1.
                 return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<CurrencyRate>("AdventureWorks2008Model.FK_CurrencyRate_Currency_FromCurrencyCode", "CurrencyRate");
             }
             set

@@ -41,8 +41,7 @@ namespace FenveRen
             }
             set
             {
-                // Only a different identifier raises the change events, as for every key member in
-                // these entities.
+                // Only a different identifier raises the change events.
                 if (_ErrorLogID != value)
                 {
                     ReportPropertyChanging("ErrorLogID");

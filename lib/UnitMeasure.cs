@@ -96,8 +96,6 @@ namespace FenveRen {
         [EdmRelationshipNavigationPropertyAttribute("AdventureWorks2008Model", "FK_BillOfMaterials_UnitMeasure_UnitMeasureCode", "BillOfMaterials")]
         public EntityCollection<BillOfMaterial> BillOfMaterials {
             get {
-                // Both product collections hold Product entities; they differ only by the
-                // relationship name, here the size unit link.
                 return ((IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<BillOfMaterial>("AdventureWorks2008Model.FK_BillOfMaterials_UnitMeasure_UnitMeasureCode", "BillOfMaterials");
             }
             set {

@@ -1,6 +1,6 @@
 namespace FenveRen
 {
-    #region Contexts
+    #region Entities
     
     using System;
     using System.ComponentModel;
