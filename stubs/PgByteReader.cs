@@ -23,7 +23,7 @@ namespace PgProvider
             this.byteColumns = byteColumns;
         }
 
-        public object Clone() => new PgByteCommand((NpgsqlCommand)inner.Clone(), byteColumns);
+        public object Clone() => new PgByteCommand(inner.Clone(), byteColumns);
 
         public override string CommandText { get => inner.CommandText; set => inner.CommandText = value; }
         public override int CommandTimeout { get => inner.CommandTimeout; set => inner.CommandTimeout = value; }
@@ -100,7 +100,7 @@ namespace PgProvider
         public override int GetInt32(int ordinal) => inner.GetInt32(ordinal);
         public override long GetInt64(int ordinal) => inner.GetInt64(ordinal);
         public override string GetString(int ordinal) => inner.GetString(ordinal);
-        public override IEnumerator GetEnumerator() => ((IEnumerable)inner).GetEnumerator();
+        public override IEnumerator GetEnumerator() => inner.GetEnumerator();
 
         protected override void Dispose(bool disposing)
         {

@@ -11,7 +11,7 @@ namespace PgProvider
     {
         public static readonly PgProviderFactory Instance = new PgProviderFactory();
 
-        static Assembly schemas;
+        static Assembly entityFramework;
 
         // Mono's System.Data.Entity.dll (Debian) lacks the schema XSDs EF validates metadata against;
         // EF6's EntityFramework.dll embeds the same files under the same names, so answer with it.
@@ -25,9 +25,9 @@ namespace PgProvider
         {
             if (args.Name == null || !args.Name.StartsWith("System.Data.Resources.", StringComparison.Ordinal))
                 return null;
-            if (schemas == null)
-                schemas = Assembly.Load("EntityFramework, Version=6.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089");
-            return schemas.GetManifestResourceInfo(args.Name) != null ? schemas : null;
+            if (entityFramework == null)
+                entityFramework = Assembly.Load("EntityFramework, Version=6.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089");
+            return entityFramework.GetManifestResourceInfo(args.Name) != null ? entityFramework : null;
         }
 
         PgProviderFactory() { }

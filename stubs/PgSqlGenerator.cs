@@ -1,9 +1,9 @@
 // Stand-in: a small EF4 provider for PostgreSQL written for this project in place of a real one
 // (none is served), handing on to Npgsql.
 //
-// Turns EF command trees into PostgreSQL SQL. Every relational expression becomes its own SELECT
-// (a chain of Limit/Skip/Sort/Filter under one Project is merged into one SELECT, so ORDER BY stays
-// in the statement that returns the rows). A value is a Node: either one SQL expression, or fields
+// Turns EF command trees into PostgreSQL SQL. Every relational expression but a table scan becomes
+// its own SELECT (a chain of Limit/Skip/Sort/Filter under one Project is merged into one SELECT, so
+// ORDER BY stays in the statement that returns the rows). A value is a Node: either one SQL expression, or fields
 // (rows, entities, the inputs of a join) whose leaves are SQL expressions. A relation knows the
 // shape of its rows: the same tree of fields with column names at the leaves.
 using System;
@@ -118,8 +118,7 @@ namespace PgProvider
         string Returning(DbExpression returning)
         {
             if (returning == null) return "";
-            var value = Value(returning);
-            return " RETURNING " + string.Join(", ", value.Fields.Select(f => f.Value.Text + " AS " + Q(f.Key)));
+            return " RETURNING " + string.Join(", ", Value(returning).Fields.Select(f => f.Value.Text + " AS " + Q(f.Key)));
         }
 
         // ---------- relations ----------
@@ -400,8 +399,8 @@ namespace PgProvider
                 {
                     var n = (DbNewInstanceExpression)e;
                     var record = Node.Record();
-                    var members = n.ResultType.EdmType is RowType rt ? rt.Properties.Cast<EdmMember>().ToList()
-                        : ((StructuralType)n.ResultType.EdmType).Members.OfType<EdmProperty>().Cast<EdmMember>().ToList();
+                    var members = n.ResultType.EdmType is RowType rt ? rt.Properties.ToList()
+                        : ((StructuralType)n.ResultType.EdmType).Members.OfType<EdmProperty>().ToList();
                     for (int i = 0; i < n.Arguments.Count; i++) record.Add(members[i].Name, Value(n.Arguments[i]));
                     return record;
                 }
@@ -494,10 +493,10 @@ namespace PgProvider
         string Cast(DbCastExpression e)
         {
             string arg = Scalar(e.Argument);
-            // PostgreSQL casts only integer (not smallint or bigint) to boolean.
-            var from = Kind(e.Argument.ResultType);
-            if (Kind(e.ResultType) == PrimitiveTypeKind.Boolean && (from == PrimitiveTypeKind.Byte || from == PrimitiveTypeKind.SByte
-                || from == PrimitiveTypeKind.Int16 || from == PrimitiveTypeKind.Int64 || from == PrimitiveTypeKind.Decimal))
+            // PostgreSQL casts only integer (not smallint, bigint or numeric) to boolean.
+            var fromKind = Kind(e.Argument.ResultType);
+            if (Kind(e.ResultType) == PrimitiveTypeKind.Boolean && (fromKind == PrimitiveTypeKind.Byte || fromKind == PrimitiveTypeKind.SByte
+                || fromKind == PrimitiveTypeKind.Int16 || fromKind == PrimitiveTypeKind.Int64 || fromKind == PrimitiveTypeKind.Decimal))
                 arg = "CAST(" + arg + " AS integer)";
             return "CAST(" + arg + " AS " + PgType(e.ResultType) + ")";
         }

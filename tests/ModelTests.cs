@@ -24,15 +24,13 @@ public class ModelTests
         using (var context = create())
         {
             Assert.True(context.ContextOptions.LazyLoadingEnabled, constructor);
-            var sets = typeof(AdventureWorks2008Entities).GetProperties()
-                .Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(ObjectSet<>)).ToList();
-            Assert.Equal(70, sets.Count);
-            foreach (var property in sets)
+            Assert.Equal(70, Sample.Sets.Count);
+            foreach (var property in Sample.Sets)
             {
                 var set = property.GetValue(context);
                 var entitySet = (System.Data.Metadata.Edm.EntitySet)property.PropertyType.GetProperty("EntitySet").GetValue(set);
                 Assert.Equal(property.Name, entitySet.Name);
-                Assert.Equal(property.PropertyType.GetGenericArguments()[0].Name, entitySet.ElementType.Name);
+                Assert.Equal(Sample.EntityType(property).Name, entitySet.ElementType.Name);
                 // Compiling the set's query runs the mapping views over the whole model.
                 Assert.Contains("SELECT", ((ObjectQuery)set).ToTraceString());
             }

@@ -8,7 +8,7 @@ public class NavigationTests
     static readonly DateTime Day = new DateTime(2009, 6, 1);
 
     // A header with two details (foreign key association) and a product with its model (independent association).
-    static void Store(int id)
+    static void AddOrderAndProduct(int id)
     {
         using (var context = new AdventureWorks2008Entities())
         {
@@ -26,7 +26,7 @@ public class NavigationTests
     [Fact]
     public void NavigationPropertiesLoadLazily()
     {
-        Store(610);
+        AddOrderAndProduct(610);
         using (var context = new AdventureWorks2008Entities())
         {
             var header = context.PurchaseOrderHeaders.Single(h => h.PurchaseOrderID == 610);
@@ -40,7 +40,7 @@ public class NavigationTests
     [Fact]
     public void IncludeLoadsWithTheQuery()
     {
-        Store(620);
+        AddOrderAndProduct(620);
         using (var context = new AdventureWorks2008Entities())
         {
             context.ContextOptions.LazyLoadingEnabled = false;
@@ -72,8 +72,8 @@ public class NavigationTests
     [Fact]
     public void SettingAReferenceStoresTheLink()
     {
-        Store(630);
-        Store(631);
+        AddOrderAndProduct(630);
+        AddOrderAndProduct(631);
         using (var context = new AdventureWorks2008Entities())
         {
             context.PurchaseOrderDetails.Single(d => d.PurchaseOrderDetailID == 6301).PurchaseOrderHeader =

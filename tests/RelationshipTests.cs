@@ -9,7 +9,7 @@ using Xunit;
 
 public class RelationshipTests
 {
-    static EdmRelationshipNavigationPropertyAttribute Nav(PropertyInfo p)
+    static EdmRelationshipNavigationPropertyAttribute NavigationAttribute(PropertyInfo p)
     {
         return p.GetCustomAttribute<EdmRelationshipNavigationPropertyAttribute>();
     }
@@ -22,11 +22,11 @@ public class RelationshipTests
         var walked = new HashSet<string>();
         foreach (var type in types)
         {
-            foreach (var reference in type.GetProperties().Where(p => Nav(p) != null && typeof(EntityObject).IsAssignableFrom(p.PropertyType)))
+            foreach (var reference in type.GetProperties().Where(p => NavigationAttribute(p) != null && typeof(EntityObject).IsAssignableFrom(p.PropertyType)))
             {
-                var rel = Nav(reference).RelationshipName;
+                var rel = NavigationAttribute(reference).RelationshipName;
                 var other = reference.PropertyType.GetProperties()
-                    .SingleOrDefault(p => Nav(p) != null && Nav(p).RelationshipName == rel && Nav(p).TargetRoleName != Nav(reference).TargetRoleName);
+                    .SingleOrDefault(p => NavigationAttribute(p) != null && NavigationAttribute(p).RelationshipName == rel && NavigationAttribute(p).TargetRoleName != NavigationAttribute(reference).TargetRoleName);
                 Assert.True(other != null, type.Name + "." + reference.Name + ": no navigation property on " + reference.PropertyType.Name + " for " + rel);
 
                 var source = Activator.CreateInstance(type);
