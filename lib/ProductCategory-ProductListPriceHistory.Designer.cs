@@ -327,7 +327,7 @@ namespace FenveRen
     }
     
     /// <summary>
-    /// Entity for one product description text. It links to products and cultures through
+    /// Entity for one product description text. It links to product models and cultures through
     /// ProductModelProductDescriptionCulture rows, not directly.
     /// </summary>
     [Serializable()]
